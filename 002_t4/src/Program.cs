@@ -1,0 +1,118 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+
+namespace t4
+{
+    class Program
+    {
+        
+        struct P
+        {
+            /// <summary>
+            /// x
+            /// </summary>
+            public int x;
+            /// <summary>
+            /// y
+            /// </summary>
+            public int y;
+            public P(int ix, int iy) {
+                x = ix;
+                y = iy;
+            }
+        }
+        static void Main(string[] args) {
+            StreamReader sr = new StreamReader("input.txt");
+            string s = sr.ReadLine();
+            string[] st = s.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+            int n = int.Parse(st[0]);
+            int m = int.Parse(st[1]);
+            int ex = -1, ey = -1, ax = -1, ay = -1;
+            int[,] cost = new int[n, m];
+            for (int i = 0; i < n; i++) {
+                s = sr.ReadLine();
+                for (int j = 0; j < m; j++) {
+                    if (s[j] == 'B') {
+                        ax = i; ay = j;
+                        cost[ax, ay] = int.MaxValue;
+                    } else if (s[j] == 'A') {
+                        ex = i; ey = j;
+                        cost[ex, ey] = int.MaxValue;
+                    } else if (s[j] == '.') {
+                        cost[i, j] = int.MaxValue;
+                    } else {
+                        // Any character other than 'A', 'B' or '.' is a wall. Its -1 is never
+                        // greater than q, so every slide stops at it.
+                        cost[i, j] = -1;
+                    }
+                }
+            }
+            sr.Close();
+            Queue<P> queue = new Queue<P>();
+            // B is set to -1 so that its first straight-line neighbours get cost 0, and because no
+            // relaxation can overwrite -1, B is never re-entered. The value at A therefore counts
+            // the turns, which is the number of straight segments minus one. If there is no 'B' in
+            // the grid, ax stays -1 and this line throws.
+            cost[ax, ay] = -1;
+            queue.Enqueue(new P(ax, ay));
+            P[,] dir = new P[n, m];
+            int x, y;
+            int q;
+            P p;
+            while (queue.Count != 0) {
+                p = queue.Dequeue();
+                q = cost[p.x, p.y] + 1;
+                x = p.x - 1; y = p.y;
+                // A slide stops at the first cell already reached with a cost of q or less. Cells
+                // further along that line were then filled from that cell or at a lower cost.
+                while (x >= 0 && cost[x, y] > q) {
+                    cost[x, y] = q;
+                    queue.Enqueue(new P(x, y));
+                    // dir holds the one-cell step back toward the cell the slide started from.
+                    // Following it from A reaches B cell by cell.
+                    dir[x, y] = new P(1, 0);
+                    x--;
+                }
+                x = p.x + 1; y = p.y;
+                while (x < n && cost[x, y] > q) {
+                    cost[x, y] = q;
+                    queue.Enqueue(new P(x, y));
+                    dir[x, y] = new P(-1, 0);
+                    x++;
+                }
+                x = p.x; y = p.y - 1;
+                while (y >= 0 && cost[x, y] > q) {
+                    cost[x, y] = q;
+                    queue.Enqueue(new P(x, y));
+                    dir[x, y] = new P(0, 1);
+                    y--;
+                }
+                x = p.x; y = p.y + 1;
+                while (y < m && cost[x, y] > q) {
+                    cost[x, y] = q;
+                    queue.Enqueue(new P(x, y));
+                    dir[x, y] = new P(0, -1);
+                    y++;
+                }
+            }
+            cost[ax, ay] = 0;
+            StreamWriter sw = new StreamWriter("output.txt");
+            if (cost[ex, ey] == int.MaxValue) sw.WriteLine("There is no way");
+            else {
+                sw.WriteLine(cost[ex, ey]);
+                x = ex; y = ey;
+                while (x != ax || y != ay) {
+                    // Every cell on the route is written, not only the turns, with 1-based
+                    // coordinates.
+                    sw.WriteLine("{0} {1}", x + 1, y + 1);
+                    p = dir[x, y];
+                    x += p.x;
+                    y += p.y;
+                }
+                sw.WriteLine("{0} {1}", x + 1, y + 1);
+            }
+            sw.Close();
+        }
+    }
+}
