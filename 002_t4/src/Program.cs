@@ -64,34 +64,34 @@ namespace t4
                 p = queue.Dequeue();
                 q = cost[p.x, p.y] + 1;
                 x = p.x - 1; y = p.y;
-                // A slide stops at the first cell already reached with a cost of q or less. Cells
-                // further along that line were then filled from that cell or at a lower cost.
-                while (x >= 0 && cost[x, y] > q) {
+                // A slide goes on through cells already reached at cost q and stops at a cell of
+                // lower cost; it enqueues only the cells whose cost it lowered.
+                while (x >= 0 && cost[x, y] >= q) {
+                    if (cost[x, y] > q) queue.Enqueue(new P(x, y));
                     cost[x, y] = q;
-                    queue.Enqueue(new P(x, y));
                     // dir holds the one-cell step back toward the cell the slide started from.
-                    // Following it from A reaches B cell by cell.
+                    // The route from A keeps it until it steps onto a cell of lower cost.
                     dir[x, y] = new P(1, 0);
                     x--;
                 }
                 x = p.x + 1; y = p.y;
-                while (x < n && cost[x, y] > q) {
+                while (x < n && cost[x, y] >= q) {
+                    if (cost[x, y] > q) queue.Enqueue(new P(x, y));
                     cost[x, y] = q;
-                    queue.Enqueue(new P(x, y));
                     dir[x, y] = new P(-1, 0);
                     x++;
                 }
                 x = p.x; y = p.y - 1;
-                while (y >= 0 && cost[x, y] > q) {
+                while (y >= 0 && cost[x, y] >= q) {
+                    if (cost[x, y] > q) queue.Enqueue(new P(x, y));
                     cost[x, y] = q;
-                    queue.Enqueue(new P(x, y));
                     dir[x, y] = new P(0, 1);
                     y--;
                 }
                 x = p.x; y = p.y + 1;
-                while (y < m && cost[x, y] > q) {
+                while (y < m && cost[x, y] >= q) {
+                    if (cost[x, y] > q) queue.Enqueue(new P(x, y));
                     cost[x, y] = q;
-                    queue.Enqueue(new P(x, y));
                     dir[x, y] = new P(0, -1);
                     y++;
                 }
@@ -102,13 +102,15 @@ namespace t4
             else {
                 sw.WriteLine(cost[ex, ey]);
                 x = ex; y = ey;
+                p = dir[x, y];
                 while (x != ax || y != ay) {
                     // Every cell on the route is written, not only the turns, with 1-based
                     // coordinates.
                     sw.WriteLine("{0} {1}", x + 1, y + 1);
-                    p = dir[x, y];
+                    q = cost[x, y];
                     x += p.x;
                     y += p.y;
+                    if (cost[x, y] < q) p = dir[x, y];
                 }
                 sw.WriteLine("{0} {1}", x + 1, y + 1);
             }
