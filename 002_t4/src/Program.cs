@@ -28,17 +28,17 @@ namespace t4
             string[] st = s.Split(new char[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
             int n = int.Parse(st[0]);
             int m = int.Parse(st[1]);
-            int ex = -1, ey = -1, ax = -1, ay = -1;
+            int ax = -1, ay = -1, bx = -1, by = -1;
             int[,] cost = new int[n, m];
             for (int i = 0; i < n; i++) {
                 s = sr.ReadLine();
                 for (int j = 0; j < m; j++) {
                     if (s[j] == 'B') {
+                        bx = i; by = j;
+                        cost[bx, by] = int.MaxValue;
+                    } else if (s[j] == 'A') {
                         ax = i; ay = j;
                         cost[ax, ay] = int.MaxValue;
-                    } else if (s[j] == 'A') {
-                        ex = i; ey = j;
-                        cost[ex, ey] = int.MaxValue;
                     } else if (s[j] == '.') {
                         cost[i, j] = int.MaxValue;
                     } else {
@@ -53,9 +53,9 @@ namespace t4
             // B is set to -1 so that its first straight-line neighbours get cost 0, and because no
             // relaxation can overwrite -1, B is never re-entered. The value at A therefore counts
             // the turns, which is the number of straight segments minus one. If there is no 'B' in
-            // the grid, ax stays -1 and this line throws.
-            cost[ax, ay] = -1;
-            queue.Enqueue(new P(ax, ay));
+            // the grid, bx stays -1 and this line throws.
+            cost[bx, by] = -1;
+            queue.Enqueue(new P(bx, by));
             P[,] dir = new P[n, m];
             int x, y;
             int q;
@@ -96,14 +96,14 @@ namespace t4
                     y++;
                 }
             }
-            cost[ax, ay] = 0;
+            cost[bx, by] = 0;
             StreamWriter sw = new StreamWriter("output.txt");
-            if (cost[ex, ey] == int.MaxValue) sw.WriteLine("There is no way");
+            if (cost[ax, ay] == int.MaxValue) sw.WriteLine("There is no way");
             else {
-                sw.WriteLine(cost[ex, ey]);
-                x = ex; y = ey;
+                sw.WriteLine(cost[ax, ay]);
+                x = ax; y = ay;
                 p = dir[x, y];
-                while (x != ax || y != ay) {
+                while (x != bx || y != by) {
                     // Every cell on the route is written, not only the turns, with 1-based
                     // coordinates.
                     sw.WriteLine("{0} {1}", x + 1, y + 1);
